@@ -2,6 +2,36 @@ namespace Hbase
 {
     public partial class Hbase
     {
+        public interface ISync
+        {
+            void enableTable(byte[] tableName);
+            void disableTable(byte[] tableName);
+            bool isTableEnabled(byte[] tableName);
+            void compact(byte[] tableNameOrRegionName);
+            void majorCompact(byte[] tableNameOrRegionName);
+            System.Collections.Generic.List<byte[]> getTableNames();
+            System.Collections.Generic.Dictionary<byte[], ColumnDescriptor> getColumnDescriptors(byte[] tableName);
+            System.Collections.Generic.List<TRegionInfo> getTableRegions(byte[] tableName);
+            void createTable(byte[] tableName, System.Collections.Generic.List<ColumnDescriptor> columnFamilies);
+            void deleteTable(byte[] tableName);
+            System.Collections.Generic.List<TCell> get(byte[] tableName, byte[] row, byte[] column, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TCell> getVer(byte[] tableName, byte[] row, byte[] column, int numVersions, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TCell> getVerTs(byte[] tableName, byte[] row, byte[] column, long timestamp, int numVersions, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRow(byte[] tableName, byte[] row, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRowWithColumns(byte[] tableName, byte[] row, System.Collections.Generic.List<byte[]> columns, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRowTs(byte[] tableName, byte[] row, long timestamp, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRowWithColumnsTs(byte[] tableName, byte[] row, System.Collections.Generic.List<byte[]> columns, long timestamp, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRows(byte[] tableName, System.Collections.Generic.List<byte[]> rows, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRowsWithColumns(byte[] tableName, System.Collections.Generic.List<byte[]> rows, System.Collections.Generic.List<byte[]> columns, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRowsTs(byte[] tableName, System.Collections.Generic.List<byte[]> rows, long timestamp, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            System.Collections.Generic.List<TRowResult> getRowsWithColumnsTs(byte[] tableName, System.Collections.Generic.List<byte[]> rows, System.Collections.Generic.List<byte[]> columns, long timestamp, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+            void mutateRow(byte[] tableName, byte[] row, System.Collections.Generic.List<Mutation> mutations, System.Collections.Generic.Dictionary<byte[], byte[]> attributes);
+        }
+
+        public interface Iface : ISync
+        {
+        }
+
         public partial class Client : System.IDisposable, Hbase.Iface, Hbase.ISync
         {
             /// <summary>
@@ -1004,6 +1034,40 @@ namespace Hbase
             {
                 send_mutateRow(tableName, row, mutations, attributes);
                 recv_mutateRow();
+            }
+
+            public void send_mutateRow(byte[] tableName, byte[] row, System.Collections.Generic.List<Mutation> mutations, System.Collections.Generic.Dictionary<byte[], byte[]> attributes)
+            {
+                oprot_.WriteMessageBegin(new Thrift.Protocol.TMessage("mutateRow", Thrift.Protocol.TMessageType.Call, seqid_));
+                var args = new mutateRow_args();
+                args.TableName = tableName;
+                args.Row = row;
+                args.Mutations = mutations;
+                args.Attributes = attributes;
+                args.Write(oprot_);
+                oprot_.WriteMessageEnd();
+                oprot_.Transport.Flush();
+            }
+
+            public void recv_mutateRow()
+            {
+                Thrift.Protocol.TMessage msg = iprot_.ReadMessageBegin();
+                if (msg.Type == Thrift.Protocol.TMessageType.Exception)
+                {
+                    Thrift.TApplicationException x = Thrift.TApplicationException.Read(iprot_);
+                    iprot_.ReadMessageEnd();
+                    throw x;
+                }
+                var result = new mutateRow_result();
+                result.Read(iprot_);
+                iprot_.ReadMessageEnd();
+                if (result.__isset.io) {
+                    throw result.Io;
+                }
+                if (result.__isset.ia) {
+                    throw result.Ia;
+                }
+                return;
             }
         }
     }
