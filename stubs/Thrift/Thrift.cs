@@ -266,7 +266,7 @@ namespace Thrift.Transport
     public class TSocket : TTransport
     {
         public TSocket(string host, int port)
-            : base(new AsyncTransport.TBufferedTransport(new AsyncTransport.Client.TSocketTransport(host, port, new ApacheThrift::Thrift.TConfiguration())))
+            : base(new AsyncTransport.TBufferedTransport(new AsyncTransport.Client.TSocketTransport(host, port, false, new ApacheThrift::Thrift.TConfiguration())))
         {
         }
     }
