@@ -4,6 +4,7 @@
 extern alias ApacheThrift;
 
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using AsyncEntities = ApacheThrift::Thrift.Protocol.Entities;
 using AsyncProtocol = ApacheThrift::Thrift.Protocol;
@@ -36,7 +37,7 @@ namespace Thrift
 
         public static TApplicationException Read(Protocol.TProtocol iprot)
         {
-            var x = Protocol.TProtocol.Wait(ApacheThrift::Thrift.TApplicationException.ReadAsync(iprot.Inner, default));
+            var x = Protocol.TProtocol.Wait(() => ApacheThrift::Thrift.TApplicationException.ReadAsync(iprot.Inner, default));
             return new TApplicationException((ExceptionType)x.Type, x.Message);
         }
     }
@@ -129,9 +130,23 @@ namespace Thrift.Protocol
 
         public Transport.TTransport Transport { get; }
 
-        internal static void Wait(Task task) => task.GetAwaiter().GetResult();
+        // The package's awaits resume on the caller's SynchronizationContext, which a caller's UI
+        // thread, blocked here, would never run; so each call starts with none.
+        internal static T Wait<T>(Func<ValueTask<T>> call)
+        {
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return call().AsTask().GetAwaiter().GetResult();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
 
-        internal static T Wait<T>(ValueTask<T> task) => task.AsTask().GetAwaiter().GetResult();
+        internal static void Wait(Func<Task> call) => Wait(async () => { await call(); return true; });
 
         // The package's protocol disposes its transport once and ignores a second call.
         public void Dispose() => Inner.Dispose();
@@ -141,90 +156,90 @@ namespace Thrift.Protocol
         public void DecrementRecursionDepth() => Inner.DecrementRecursionDepth();
 
         public void WriteMessageBegin(TMessage message) =>
-            Wait(Inner.WriteMessageBeginAsync(new AsyncEntities.TMessage(message.Name, (AsyncEntities.TMessageType)message.Type, message.SeqID), default));
+            Wait(() => Inner.WriteMessageBeginAsync(new AsyncEntities.TMessage(message.Name, (AsyncEntities.TMessageType)message.Type, message.SeqID), default));
 
-        public void WriteMessageEnd() => Wait(Inner.WriteMessageEndAsync(default));
+        public void WriteMessageEnd() => Wait(() => Inner.WriteMessageEndAsync(default));
 
-        public void WriteStructBegin(TStruct struc) => Wait(Inner.WriteStructBeginAsync(new AsyncEntities.TStruct(struc.Name), default));
+        public void WriteStructBegin(TStruct struc) => Wait(() => Inner.WriteStructBeginAsync(new AsyncEntities.TStruct(struc.Name), default));
 
-        public void WriteStructEnd() => Wait(Inner.WriteStructEndAsync(default));
+        public void WriteStructEnd() => Wait(() => Inner.WriteStructEndAsync(default));
 
         public void WriteFieldBegin(TField field) =>
-            Wait(Inner.WriteFieldBeginAsync(new AsyncEntities.TField(field.Name, (AsyncEntities.TType)field.Type, field.ID), default));
+            Wait(() => Inner.WriteFieldBeginAsync(new AsyncEntities.TField(field.Name, (AsyncEntities.TType)field.Type, field.ID), default));
 
-        public void WriteFieldEnd() => Wait(Inner.WriteFieldEndAsync(default));
+        public void WriteFieldEnd() => Wait(() => Inner.WriteFieldEndAsync(default));
 
-        public void WriteFieldStop() => Wait(Inner.WriteFieldStopAsync(default));
+        public void WriteFieldStop() => Wait(() => Inner.WriteFieldStopAsync(default));
 
         public void WriteListBegin(TList list) =>
-            Wait(Inner.WriteListBeginAsync(new AsyncEntities.TList((AsyncEntities.TType)list.ElementType, list.Count), default));
+            Wait(() => Inner.WriteListBeginAsync(new AsyncEntities.TList((AsyncEntities.TType)list.ElementType, list.Count), default));
 
-        public void WriteListEnd() => Wait(Inner.WriteListEndAsync(default));
+        public void WriteListEnd() => Wait(() => Inner.WriteListEndAsync(default));
 
         public void WriteMapBegin(TMap map) =>
-            Wait(Inner.WriteMapBeginAsync(new AsyncEntities.TMap((AsyncEntities.TType)map.KeyType, (AsyncEntities.TType)map.ValueType, map.Count), default));
+            Wait(() => Inner.WriteMapBeginAsync(new AsyncEntities.TMap((AsyncEntities.TType)map.KeyType, (AsyncEntities.TType)map.ValueType, map.Count), default));
 
-        public void WriteMapEnd() => Wait(Inner.WriteMapEndAsync(default));
+        public void WriteMapEnd() => Wait(() => Inner.WriteMapEndAsync(default));
 
-        public void WriteBool(bool b) => Wait(Inner.WriteBoolAsync(b, default));
+        public void WriteBool(bool b) => Wait(() => Inner.WriteBoolAsync(b, default));
 
-        public void WriteByte(sbyte b) => Wait(Inner.WriteByteAsync(b, default));
+        public void WriteByte(sbyte b) => Wait(() => Inner.WriteByteAsync(b, default));
 
-        public void WriteI32(int i32) => Wait(Inner.WriteI32Async(i32, default));
+        public void WriteI32(int i32) => Wait(() => Inner.WriteI32Async(i32, default));
 
-        public void WriteI64(long i64) => Wait(Inner.WriteI64Async(i64, default));
+        public void WriteI64(long i64) => Wait(() => Inner.WriteI64Async(i64, default));
 
-        public void WriteString(string s) => Wait(Inner.WriteStringAsync(s, default));
+        public void WriteString(string s) => Wait(() => Inner.WriteStringAsync(s, default));
 
-        public void WriteBinary(byte[] b) => Wait(Inner.WriteBinaryAsync(b, default));
+        public void WriteBinary(byte[] b) => Wait(() => Inner.WriteBinaryAsync(b, default));
 
         public TMessage ReadMessageBegin()
         {
-            var message = Wait(Inner.ReadMessageBeginAsync(default));
+            var message = Wait(() => Inner.ReadMessageBeginAsync(default));
             return new TMessage(message.Name, (TMessageType)message.Type, message.SeqID);
         }
 
-        public void ReadMessageEnd() => Wait(Inner.ReadMessageEndAsync(default));
+        public void ReadMessageEnd() => Wait(() => Inner.ReadMessageEndAsync(default));
 
-        public TStruct ReadStructBegin() => new TStruct(Wait(Inner.ReadStructBeginAsync(default)).Name);
+        public TStruct ReadStructBegin() => new TStruct(Wait(() => Inner.ReadStructBeginAsync(default)).Name);
 
-        public void ReadStructEnd() => Wait(Inner.ReadStructEndAsync(default));
+        public void ReadStructEnd() => Wait(() => Inner.ReadStructEndAsync(default));
 
         public TField ReadFieldBegin()
         {
-            var field = Wait(Inner.ReadFieldBeginAsync(default));
+            var field = Wait(() => Inner.ReadFieldBeginAsync(default));
             return new TField { Name = field.Name, Type = (TType)field.Type, ID = field.ID };
         }
 
-        public void ReadFieldEnd() => Wait(Inner.ReadFieldEndAsync(default));
+        public void ReadFieldEnd() => Wait(() => Inner.ReadFieldEndAsync(default));
 
         public TList ReadListBegin()
         {
-            var list = Wait(Inner.ReadListBeginAsync(default));
+            var list = Wait(() => Inner.ReadListBeginAsync(default));
             return new TList((TType)list.ElementType, list.Count);
         }
 
-        public void ReadListEnd() => Wait(Inner.ReadListEndAsync(default));
+        public void ReadListEnd() => Wait(() => Inner.ReadListEndAsync(default));
 
         public TMap ReadMapBegin()
         {
-            var map = Wait(Inner.ReadMapBeginAsync(default));
+            var map = Wait(() => Inner.ReadMapBeginAsync(default));
             return new TMap((TType)map.KeyType, (TType)map.ValueType, map.Count);
         }
 
-        public void ReadMapEnd() => Wait(Inner.ReadMapEndAsync(default));
+        public void ReadMapEnd() => Wait(() => Inner.ReadMapEndAsync(default));
 
-        public bool ReadBool() => Wait(Inner.ReadBoolAsync(default));
+        public bool ReadBool() => Wait(() => Inner.ReadBoolAsync(default));
 
-        public sbyte ReadByte() => Wait(Inner.ReadByteAsync(default));
+        public sbyte ReadByte() => Wait(() => Inner.ReadByteAsync(default));
 
-        public int ReadI32() => Wait(Inner.ReadI32Async(default));
+        public int ReadI32() => Wait(() => Inner.ReadI32Async(default));
 
-        public long ReadI64() => Wait(Inner.ReadI64Async(default));
+        public long ReadI64() => Wait(() => Inner.ReadI64Async(default));
 
-        public string ReadString() => Wait(Inner.ReadStringAsync(default));
+        public string ReadString() => Wait(() => Inner.ReadStringAsync(default));
 
-        public byte[] ReadBinary() => Wait(Inner.ReadBinaryAsync(default));
+        public byte[] ReadBinary() => Wait(() => Inner.ReadBinaryAsync(default));
     }
 
     public class TBinaryProtocol : TProtocol
@@ -237,7 +252,7 @@ namespace Thrift.Protocol
     public static class TProtocolUtil
     {
         public static void Skip(TProtocol prot, TType type) =>
-            TProtocol.Wait(AsyncProtocol.Utilities.TProtocolUtil.SkipAsync(prot.Inner, (AsyncEntities.TType)type, default));
+            TProtocol.Wait(() => AsyncProtocol.Utilities.TProtocolUtil.SkipAsync(prot.Inner, (AsyncEntities.TType)type, default));
     }
 }
 
@@ -254,11 +269,11 @@ namespace Thrift.Transport
 
         public bool IsOpen => Inner.IsOpen;
 
-        public void Open() => Protocol.TProtocol.Wait(Inner.OpenAsync(default));
+        public void Open() => Protocol.TProtocol.Wait(() => Inner.OpenAsync(default));
 
         public void Close() => Inner.Close();
 
-        public void Flush() => Protocol.TProtocol.Wait(Inner.FlushAsync(default));
+        public void Flush() => Protocol.TProtocol.Wait(() => Inner.FlushAsync(default));
 
         public void Dispose() => Inner.Dispose();
     }

@@ -173,12 +173,28 @@ public class ClientTests : IClassFixture<ServerFixture>, IDisposable
         Assert.Equal("r1 b:y=2", Rows(client.getRowsWithColumnsTs(table, rows, [B("b:")], last, null)));
     }
 
+    // A UI thread's context: what is posted to it waits for the thread, which is blocked in the call.
+    class UiContext : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback d, object state)
+        {
+        }
+    }
+
     [Fact]
-    public void Calls_SplitIntoSendAndRecv_AndOverSeparateProtocols()
+    public void Calls_SplitIntoSendAndRecv_OverSeparateProtocols_AndFromAUiThread()
     {
         var table = Create("halves", "cf:");
         client.send_isTableEnabled(table);
         Assert.True(client.recv_isTableEnabled());
+
+        var ui = new Thread(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new UiContext());
+            for (int i = 0; i < 20; i++) client.isTableEnabled(table);
+        }) { IsBackground = true };
+        ui.Start();
+        Assert.True(ui.Join(TimeSpan.FromSeconds(10)));
 
         var other = new TSocket("localhost", server.Port);
         var separate = new Hbase.Client(new TBinaryProtocol(other), new TBinaryProtocol(other));
