@@ -110,13 +110,13 @@ namespace Hbase
                     {
                         // With the single-protocol constructor both fields hold the same object,
                         // so that object receives Dispose twice and has to tolerate it.
-                        if ((iprot_ != null))
+                        if (iprot_ != null)
                         {
-                            ((System.IDisposable)iprot_).Dispose();
+                            iprot_.Dispose();
                         }
-                        if ((oprot_ != null))
+                        if (oprot_ != null)
                         {
-                            ((System.IDisposable)oprot_).Dispose();
+                            oprot_.Dispose();
                         }
                     }
                 }
