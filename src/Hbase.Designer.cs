@@ -485,7 +485,6 @@ namespace Hbase {
                                         for( int _i54 = 0; _i54 < _list53.Count; ++_i54)
                                         {
                                             global::Hbase.TRegionInfo _elem55 = new global::Hbase.TRegionInfo();
-                                            _elem55 = new global::Hbase.TRegionInfo();
                                             _elem55.Read(iprot);
                                             Success.Add(_elem55);
                                         }
@@ -860,7 +859,6 @@ namespace Hbase {
                                         for( int _i59 = 0; _i59 < _list58.Count; ++_i59)
                                         {
                                             global::Hbase.TCell _elem60 = new global::Hbase.TCell();
-                                            _elem60 = new global::Hbase.TCell();
                                             _elem60.Read(iprot);
                                             Success.Add(_elem60);
                                         }
@@ -2032,7 +2030,6 @@ namespace Hbase {
                                         for( int _i6 = 0; _i6 < _list5.Count; ++_i6)
                                         {
                                             global::Hbase.TRowResult _elem7 = new global::Hbase.TRowResult();
-                                            _elem7 = new global::Hbase.TRowResult();
                                             _elem7.Read(iprot);
                                             Success.Add(_elem7);
                                         }
@@ -2417,7 +2414,6 @@ namespace Hbase {
                                         for( int _i19 = 0; _i19 < _list18.Count; ++_i19)
                                         {
                                             global::Hbase.TRowResult _elem20 = new global::Hbase.TRowResult();
-                                            _elem20 = new global::Hbase.TRowResult();
                                             _elem20.Read(iprot);
                                             Success.Add(_elem20);
                                         }
@@ -2852,7 +2848,6 @@ namespace Hbase {
                                         for( int _i36 = 0; _i36 < _list35.Count; ++_i36)
                                         {
                                             global::Hbase.TRowResult _elem37 = new global::Hbase.TRowResult();
-                                            _elem37 = new global::Hbase.TRowResult();
                                             _elem37.Read(iprot);
                                             Success.Add(_elem37);
                                         }
@@ -3040,7 +3035,6 @@ namespace Hbase {
                                         for( int _i40 = 0; _i40 < _list39.Count; ++_i40)
                                         {
                                             global::Hbase.Mutation _elem41 = new global::Hbase.Mutation();
-                                            _elem41 = new global::Hbase.Mutation();
                                             _elem41.Read(iprot);
                                             Mutations.Add(_elem41);
                                         }
